@@ -1,0 +1,12 @@
+namespace Evrerel.MathLib
+{
+	public class AnimatedVector4D : AnimatedEntity<Vector4D>
+	{
+		public override Vector4D Interpolate(Vector4D x1, Vector4D x2, float alpha1, float alpha2)
+		{
+			// Weights are cast to double before scaling each Vector4D operand.
+			return x1 * (double)alpha1 + x2 * (double)alpha2;
+		}
+	}
+
+}
